@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Shared.Data.DbContexts;
+
+#nullable disable
+
+namespace Migrations.SqlServer.Data.Migrations;
+
+[DbContext(typeof(AppDbContext))]
+[Migration("20250409103452_AddPrinterTerminalIdFieldsToTerminal")]
+public partial class AddPrinterTerminalIdFieldsToTerminal : Migration
+{
+}

@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+#nullable disable
+
+namespace Migrations.SqlServer.Data.Migrations
+{
+	/// <inheritdoc />
+	public partial class AddProductionRunStatusToProductionRun : Migration
+	{
+	}
+}

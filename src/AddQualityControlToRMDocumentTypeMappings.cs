@@ -1,0 +1,22 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Shared.Data.DbContexts;
+
+#nullable disable
+
+namespace Migrations.SqlServer.Data.Migrations
+{
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250521115026_AddQualityControlToRMDocumentTypeMappings")]
+    public partial class AddQualityControlToRMDocumentTypeMappings : Migration
+    {
+        /// <summary>
+        /// Entity Framework Core creates migrations through a public parameterless constructor, so
+        /// this one must stay public and take no arguments.
+        /// </summary>
+        public AddQualityControlToRMDocumentTypeMappings()
+        {
+        }
+    }
+}
