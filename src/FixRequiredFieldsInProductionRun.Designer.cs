@@ -7,6 +7,8 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250708104500_FixRequiredFieldsInProductionRun")]
     public partial class FixRequiredFieldsInProductionRun : Migration
     {
     }

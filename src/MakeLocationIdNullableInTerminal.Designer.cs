@@ -9,6 +9,8 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250410091500_MakeLocationIdNullableInTerminal")]
     public partial class MakeLocationIdNullableInTerminal : Migration
     {
     }
