@@ -11,14 +11,6 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250521115026_AddQualityControlToRMDocumentTypeMappings")]
     public partial class AddQualityControlToRMDocumentTypeMappings : Migration
     {
-        /// <summary>
-        /// Entity Framework Core creates migrations through a public parameterless constructor, so
-        /// this one must stay public and take no arguments.
-        /// </summary>
-        public AddQualityControlToRMDocumentTypeMappings()
-        {
-        }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {

@@ -12,14 +12,6 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250604101200_InsertSupplierReturnIntoDocumentTypeTable")]
     public partial class InsertSupplierReturnIntoDocumentTypeTable : Migration
     {
-        /// <summary>
-        /// EF Core creates migrations through reflection, so this public parameterless constructor
-        /// must remain.
-        /// </summary>
-        public InsertSupplierReturnIntoDocumentTypeTable()
-        {
-        }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
